@@ -1,0 +1,44 @@
+using System;
+using ExitGames.Client.Photon;
+
+internal abstract class AnswerableRequest<T0> : Command, Svelto.ServiceLayer.IAnswerOnComplete<T0>
+{
+	protected abstract T0 ProcessResponse(OperationResponse response);
+
+	public AnswerableRequest(string proto, string op, int reqId) : base(proto, op, reqId)
+	{
+	}
+
+	public Svelto.ServiceLayer.IServiceAnswer<T0> GetAnswer()
+	{
+		// An answer of another type yields null, skipping the callback.
+		return this.answer as Svelto.ServiceLayer.IServiceAnswer<T0>;
+	}
+
+	public Svelto.ServiceLayer.IServiceRequest SetAnswer(Svelto.ServiceLayer.IServiceAnswer<T0> serviceAnswer)
+	{
+		this.answer = serviceAnswer;
+		return this;
+	}
+
+	protected override void HandleResponse(OperationResponse response)
+	{
+		T0 obj = default(T0);
+		// A parse failure is reported and returns early, so the request is never marked done and
+		// the success callback never runs.
+		try
+		{
+			obj = this.ProcessResponse(response);
+			this.OnOpItemSent();
+		}
+		catch (Exception e)
+		{
+			this.ExceptionRaised(e);
+			return;
+		}
+		if (this.GetAnswer() != null && null != this.GetAnswer().succeed)
+		{
+			this.GetAnswer().succeed(obj);
+		}
+	}
+}

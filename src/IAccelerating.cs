@@ -1,0 +1,7 @@
+/// <summary>
+/// Read-only acceleration value.
+/// </summary>
+interface IAccelerating
+{
+    float acceleration { get; }
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Exposes a Unity Animation.
+/// </summary>
+interface IAnimationHolder
+{
+    UnityEngine.Animation Animation();
+}

@@ -1,0 +1,8 @@
+/// <summary>
+/// On/off state.
+/// </summary>
+interface IBoolState2
+{
+    bool IsOn();
+    void SetOn(bool value);
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Exposes a CubeInput.
+/// </summary>
+interface ICubeInputProvider
+{
+    CubeInput Input();
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Exposes a frame index.
+/// </summary>
+interface IFrameIndexed
+{
+    int FrameIndex();
+}

@@ -1,0 +1,8 @@
+/// <summary>
+/// A GameObject with a name.
+/// </summary>
+interface IGameObjectHolder
+{
+    UnityEngine.GameObject GameObject();
+    string Name();
+}

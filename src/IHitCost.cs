@@ -1,0 +1,7 @@
+/// <summary>
+/// Read-only hit cost.
+/// </summary>
+interface IHitCost
+{
+    float hitCost { get; }
+}

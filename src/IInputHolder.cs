@@ -1,0 +1,7 @@
+/// <summary>
+/// Exposes the machine input wrapper.
+/// </summary>
+interface IInputHolder
+{
+    IMachineInput inputWrapper { get; }
+}

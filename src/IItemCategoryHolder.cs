@@ -1,0 +1,7 @@
+/// <summary>
+/// Exposes an item category.
+/// </summary>
+interface IItemCategoryHolder
+{
+    ItemCategory Category();
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Exposes an item descriptor.
+/// </summary>
+interface IItemDescriptorHolder
+{
+    ItemDescriptor itemDescriptor { get; }
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Side value of type ml that can be read and written.
+/// </summary>
+interface IMachineSideHolder
+{
+    ml machineSide { get; set; }
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Read-only maximum carry mass.
+/// </summary>
+interface IMaxCarryMass
+{
+    float maxCarryMass { get; }
+}

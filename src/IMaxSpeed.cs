@@ -1,0 +1,7 @@
+/// <summary>
+/// Read-only maximum speed.
+/// </summary>
+interface IMaxSpeed
+{
+    float maxSpeed { get; }
+}

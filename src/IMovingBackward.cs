@@ -1,0 +1,7 @@
+/// <summary>
+/// Flag for moving backwards.
+/// </summary>
+interface IMovingBackward
+{
+    bool movingBackwards { get; set; }
+}

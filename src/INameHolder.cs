@@ -1,0 +1,7 @@
+/// <summary>
+/// Exposes a name.
+/// </summary>
+interface INameHolder
+{
+    string Name();
+}

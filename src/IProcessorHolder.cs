@@ -1,0 +1,7 @@
+/// <summary>
+/// Exposes a dpj processor.
+/// </summary>
+interface IProcessorHolder
+{
+    dpj Processor();
+}

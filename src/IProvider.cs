@@ -1,0 +1,7 @@
+/// <summary>
+/// Gives access to an IValueHolder.
+/// </summary>
+interface IProvider
+{
+    IValueHolder ValueHolder();
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Gives access to a disposable subscription set.
+/// </summary>
+interface IProviderHolder
+{
+    IDisposableSubscriptions Subscriptions();
+}

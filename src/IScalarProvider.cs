@@ -1,0 +1,7 @@
+/// <summary>
+/// Read-only float value.
+/// </summary>
+interface IScalarProvider
+{
+    float Value();
+}

@@ -1,0 +1,8 @@
+/// <summary>
+/// A single float that can be read and set.
+/// </summary>
+interface IScalarSetter
+{
+    float Scalar();
+    void SetScalar(float value);
+}

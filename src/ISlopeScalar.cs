@@ -1,0 +1,7 @@
+/// <summary>
+/// Current slope scalar.
+/// </summary>
+interface ISlopeScalar
+{
+    float currentSlopeScalar { get; set; }
+}

@@ -1,0 +1,8 @@
+/// <summary>
+/// Start and stop.
+/// </summary>
+interface IStartStop
+{
+    void Start();
+    void Stop();
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Read-only Transform.
+/// </summary>
+interface ITransformHolder
+{
+    UnityEngine.Transform Transform { get; }
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Read-only turn acceleration.
+/// </summary>
+interface ITurnAcceleration
+{
+    float turnAcceleration { get; }
+}

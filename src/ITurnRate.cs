@@ -1,0 +1,7 @@
+/// <summary>
+/// Maximum turn rate while stopped.
+/// </summary>
+interface ITurnRate
+{
+    float maxTurnRateStopped { get; }
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Called once per update.
+/// </summary>
+interface IUpdatable
+{
+    void Update();
+}

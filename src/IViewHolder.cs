@@ -1,0 +1,9 @@
+/// <summary>
+/// SetData takes a plain object.
+/// </summary>
+interface IViewHolder
+{
+    void SetData(object iconList);
+    void SetIconView(PartyIconView child);
+    void Refresh();
+}

@@ -1,0 +1,9 @@
+/// <summary>
+/// Two ints; both are 0 by default.
+/// </summary>
+struct IntPair
+{
+    public int First;
+
+    public int Second;
+}

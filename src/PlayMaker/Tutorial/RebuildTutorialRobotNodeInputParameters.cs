@@ -1,0 +1,17 @@
+using PlayMaker;
+using System;
+using PlayMaker.Tutorial;
+
+namespace PlayMaker.Tutorial {
+    public class RebuildTutorialRobotNodeInputParameters : IActionData {
+        public RebuildTutorialRobotNodeInputParameters() {
+        }
+
+        /// <summary>
+        /// Always throws for any T, because this type carries no input parameters to return.
+        /// </summary>
+        public T GetInputParameters<T>() {
+            throw new Exception("Something in playmaker called this but there is no case for it.");
+        }
+    }
+}
