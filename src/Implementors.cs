@@ -402,7 +402,7 @@ interface IMothershipPropView {
 /// </summary>
 interface IGuiFactory {
   void RegisterComponent(string p0, System.Type p1, System.Type p2);
-  djw CreateComponent(Robocraft.GUI.GUIComponentType p0,
+  djw CreateComponent(GUIComponentType p0,
       IServiceLocator p1, GameObject p2, bool p3);
   djw CreateNamedComponent(string p0, IServiceLocator p1, GameObject p2, bool p3);
 }
