@@ -55,6 +55,14 @@ internal static class Program
             EngineLoop.RunFrame(0.1f);
         }
         Console.WriteLine($"after 1 s: eulerAngles {rotor.transform.eulerAngles}");
+        rotate.enabled = false;
+        rotate.enabled = true;
+        Console.WriteLine($"component re-enabled: eulerAngles {rotor.transform.eulerAngles}");
+        for (int frame = 0; frame < 10; frame++)
+        {
+            EngineLoop.RunFrame(0.1f);
+        }
+        Console.WriteLine($"after 1 s more: eulerAngles {rotor.transform.eulerAngles}");
     }
 
     private static void RunLoadingUINode()

@@ -30,6 +30,12 @@ public class rotateObject : MonoBehaviour
         StartCoroutine(RotateObject());
     }
 
+    void OnDisable()
+    {
+        //Disabling the component alone leaves coroutines running, so stop the loop here
+        StopAllCoroutines();
+    }
+
 
 
     IEnumerator RotateObject()

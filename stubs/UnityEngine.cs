@@ -62,11 +62,22 @@ namespace UnityEngine
             if (!value)
             {
                 EngineLoop.routines.RemoveAll(routine => routine.owner.gameObject == this);
-                return;
             }
             foreach (Component component in components.ToArray())
             {
-                (component as MonoBehaviour)?.Enable();
+                MonoBehaviour behaviour = component as MonoBehaviour;
+                if (behaviour == null || !behaviour.enabled)
+                {
+                    continue;
+                }
+                if (value)
+                {
+                    behaviour.Enable();
+                }
+                else
+                {
+                    behaviour.SendMessage("OnDisable");
+                }
             }
         }
     }
@@ -89,6 +100,36 @@ namespace UnityEngine
     public class MonoBehaviour : Component
     {
         private bool awoken;
+        private bool isEnabled = true;
+
+        /// <summary>
+        /// Turning a behaviour off stops its Update and sends OnDisable; its coroutines run on, as in the engine,
+        /// until the GameObject is deactivated or the behaviour stops them.
+        /// </summary>
+        public bool enabled
+        {
+            get { return isEnabled; }
+            set
+            {
+                if (isEnabled == value)
+                {
+                    return;
+                }
+                isEnabled = value;
+                if (!gameObject.activeSelf)
+                {
+                    return;
+                }
+                if (value)
+                {
+                    Enable();
+                }
+                else
+                {
+                    SendMessage("OnDisable");
+                }
+            }
+        }
 
         public void StartCoroutine(IEnumerator routine)
         {
@@ -100,6 +141,11 @@ namespace UnityEngine
         public void StartCoroutine(string methodName)
         {
             StartCoroutine((IEnumerator)Find(methodName).Invoke(this, null));
+        }
+
+        public void StopAllCoroutines()
+        {
+            EngineLoop.routines.RemoveAll(routine => routine.owner == this);
         }
 
         internal void Enable()
@@ -165,7 +211,7 @@ namespace UnityEngine
             Time.clock += (decimal)deltaTime;
             foreach (MonoBehaviour behaviour in behaviours.ToArray())
             {
-                if (behaviour.gameObject.activeSelf)
+                if (behaviour.gameObject.activeSelf && behaviour.enabled)
                 {
                     behaviour.SendMessage("Update");
                 }

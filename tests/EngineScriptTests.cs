@@ -95,4 +95,20 @@ public class EngineScriptTests
         Assert.Equal(start.x + 45, turned.x);
         Assert.Equal(start.y, turned.y);
     }
+
+    [Fact]
+    public void RotateObjectKeepsOneLoopWhenItsComponentIsReenabled()
+    {
+        var rotor = new GameObject("Rotor");
+        var rotate = rotor.AddComponent<rotateObject>();
+        rotate.rotateY = true;
+        rotate.speed = 90;
+
+        rotate.enabled = false;
+        rotate.enabled = true;
+        Vector3 start = rotor.transform.eulerAngles;
+        RunFrames(4, 0.25f);
+
+        Assert.Equal(start.y + 90, rotor.transform.eulerAngles.y);
+    }
 }
