@@ -34,7 +34,7 @@ namespace UnityEngine
                 EngineLoop.behaviours.Add(behaviour);
                 if (activeSelf)
                 {
-                    behaviour.Enable();
+                    behaviour.Switch(true);
                 }
             }
             return component;
@@ -66,17 +66,9 @@ namespace UnityEngine
             foreach (Component component in components.ToArray())
             {
                 MonoBehaviour behaviour = component as MonoBehaviour;
-                if (behaviour == null || !behaviour.enabled)
+                if (behaviour != null && behaviour.enabled)
                 {
-                    continue;
-                }
-                if (value)
-                {
-                    behaviour.Enable();
-                }
-                else
-                {
-                    behaviour.SendMessage("OnDisable");
+                    behaviour.Switch(value);
                 }
             }
         }
@@ -116,17 +108,9 @@ namespace UnityEngine
                     return;
                 }
                 isEnabled = value;
-                if (!gameObject.activeSelf)
+                if (gameObject.activeSelf)
                 {
-                    return;
-                }
-                if (value)
-                {
-                    Enable();
-                }
-                else
-                {
-                    SendMessage("OnDisable");
+                    Switch(value);
                 }
             }
         }
@@ -148,8 +132,16 @@ namespace UnityEngine
             EngineLoop.routines.RemoveAll(routine => routine.owner == this);
         }
 
-        internal void Enable()
+        /// <summary>
+        /// Sends OnDisable when turned off; when turned on, Awake the first time, then OnEnable.
+        /// </summary>
+        internal void Switch(bool on)
         {
+            if (!on)
+            {
+                SendMessage("OnDisable");
+                return;
+            }
             if (!awoken)
             {
                 awoken = true;
