@@ -21,7 +21,7 @@ internal sealed class ChatTagLabel : ChatComponent
     {
         var stringBuilder = new System.Text.StringBuilder();
         // Tag goes first so the text after it takes that colour.
-        stringBuilder.Append(ChatColours.GetColourTag((ChatColours.ColourCode)0));
+        stringBuilder.Append(ChatColours.GetColourTag(ChatColours.ColourCode.Default));
         stringBuilder.Append(GetText());
         return stringBuilder.ToString();
     }
