@@ -4,14 +4,12 @@ internal sealed class ChatTagLabel : ChatComponent
     {
     }
 
-    [System.Runtime.CompilerServices.SpecialName]
     public override bool IsDirty()
     {
         // Fixed text never needs redrawing.
         return false;
     }
 
-    [System.Runtime.CompilerServices.SpecialName]
     public override bool IsLocked()
     {
         return false;

@@ -3,11 +3,9 @@ using System.Text;
 internal sealed class ColouredChatText : ChatComponent {
     public ColouredChatText(string text) : base(text, null) {
     }
-    [System.Runtime.CompilerServices.SpecialName]
     public override bool IsDirty() {
         return false;
     }
-    [System.Runtime.CompilerServices.SpecialName]
     public override bool IsLocked() {
         return false;
     }

@@ -3,6 +3,5 @@
 /// </summary>
 interface IValueGetter<T0> : IValueHolder, IUpdatable
 {
-    [global::System.Runtime.CompilerServices.SpecialNameAttribute]
     T0 GetValue();
 }
