@@ -1,21 +1,21 @@
 using System;
 using ExitGames.Client.Photon;
 
-internal abstract class AnswerableRequest<T0> : Command, Svelto.ServiceLayer.IAnswerOnComplete<T0>
+internal abstract class AnswerableRequest<T> : Command, Svelto.ServiceLayer.IAnswerOnComplete<T>
 {
-	protected abstract T0 ProcessResponse(OperationResponse response);
+	protected abstract T ProcessResponse(OperationResponse response);
 
 	public AnswerableRequest(string proto, string op, int reqId) : base(proto, op, reqId)
 	{
 	}
 
-	public Svelto.ServiceLayer.IServiceAnswer<T0> GetAnswer()
+	public Svelto.ServiceLayer.IServiceAnswer<T> GetAnswer()
 	{
 		// An answer of another type yields null, skipping the callback.
-		return this.answer as Svelto.ServiceLayer.IServiceAnswer<T0>;
+		return this.answer as Svelto.ServiceLayer.IServiceAnswer<T>;
 	}
 
-	public Svelto.ServiceLayer.IServiceRequest SetAnswer(Svelto.ServiceLayer.IServiceAnswer<T0> serviceAnswer)
+	public Svelto.ServiceLayer.IServiceRequest SetAnswer(Svelto.ServiceLayer.IServiceAnswer<T> serviceAnswer)
 	{
 		this.answer = serviceAnswer;
 		return this;
@@ -23,7 +23,7 @@ internal abstract class AnswerableRequest<T0> : Command, Svelto.ServiceLayer.IAn
 
 	protected override void HandleResponse(OperationResponse response)
 	{
-		T0 obj = default(T0);
+		T obj = default(T);
 		// A parse failure is reported and returns early, so the request is never marked done and
 		// the success callback never runs.
 		try

@@ -1,7 +1,7 @@
 /// <summary>
 /// Adds a typed GetValue to IValueHolder and IUpdatable.
 /// </summary>
-interface IValueGetter<T0> : IValueHolder, IUpdatable
+interface IValueGetter<T> : IValueHolder, IUpdatable
 {
-    T0 GetValue();
+    T GetValue();
 }

@@ -528,8 +528,8 @@ interface IFloatProvider {
   float GetFloat();
 }
 
-interface IGenericSink<T0> {
-  void Accept(T0 p0);
+interface IGenericSink<T> {
+  void Accept(T p0);
 }
 
 interface IActionEvents {

@@ -1,7 +1,7 @@
-internal sealed class WeakHandle<T0> : System.IEquatable<WeakHandle<T0>> where T0 : class {
+internal sealed class WeakHandle<T> : System.IEquatable<WeakHandle<T>> where T : class {
 	private int targetHashCode;
 	private System.WeakReference reference;
-	public WeakHandle (T0 target)
+	public WeakHandle (T target)
 	{
 		reference = new System.WeakReference((object)target);
 		// The hash is captured now, so it stays stable after the target is collected.
@@ -11,18 +11,18 @@ internal sealed class WeakHandle<T0> : System.IEquatable<WeakHandle<T0>> where T
 	{
 		return reference.IsAlive;
 	}
-	public T0 GetTarget ()
+	public T GetTarget ()
 	{
-		return (T0)reference.Target;
+		return (T)reference.Target;
 	}
 	public override bool Equals (object other)
 	{
-		if (other is WeakHandle<T0>) {
-			return Equals((WeakHandle<T0>)other);
+		if (other is WeakHandle<T>) {
+			return Equals((WeakHandle<T>)other);
 		}
 		return false;
 	}
-	public bool Equals (WeakHandle<T0> other)
+	public bool Equals (WeakHandle<T> other)
 	{
 		return this == other;
 	}
@@ -30,11 +30,11 @@ internal sealed class WeakHandle<T0> : System.IEquatable<WeakHandle<T0>> where T
 	{
 		return targetHashCode;
 	}
-	public static bool operator !=(WeakHandle<T0> left, WeakHandle<T0> right)
+	public static bool operator !=(WeakHandle<T> left, WeakHandle<T> right)
 	{
 		return !(left == right);
 	}
-	public static bool operator ==(WeakHandle<T0> left, WeakHandle<T0> right)
+	public static bool operator ==(WeakHandle<T> left, WeakHandle<T> right)
 	{
 		// Null handles compare by reference, so two nulls are equal and null never equals a live
 		// handle.
@@ -44,8 +44,8 @@ internal sealed class WeakHandle<T0> : System.IEquatable<WeakHandle<T0>> where T
 		if (left.targetHashCode != right.targetHashCode) {
 			return false;
 		}
-		T0 leftTarget = (T0)left.reference.Target;
-		T0 rightTarget = (T0)right.reference.Target;
+		T leftTarget = (T)left.reference.Target;
+		T rightTarget = (T)right.reference.Target;
 		// A collected target makes the handles unequal, even to itself, so a dead handle cannot be
 		// found again in a hash set or dictionary.
 		if ((object)leftTarget == null || (object)rightTarget == null) {
