@@ -3,7 +3,7 @@ internal sealed class WeakHandle<T> : System.IEquatable<WeakHandle<T>> where T :
 	private System.WeakReference reference;
 	public WeakHandle (T target)
 	{
-		reference = new System.WeakReference((object)target);
+		reference = new System.WeakReference(target);
 		// The hash is captured now, so it stays stable after the target is collected.
 		targetHashCode = target.GetHashCode();
 	}
@@ -48,9 +48,9 @@ internal sealed class WeakHandle<T> : System.IEquatable<WeakHandle<T>> where T :
 		T rightTarget = (T)right.reference.Target;
 		// A collected target makes the handles unequal, even to itself, so a dead handle cannot be
 		// found again in a hash set or dictionary.
-		if ((object)leftTarget == null || (object)rightTarget == null) {
+		if (leftTarget == null || rightTarget == null) {
 			return false;
 		}
-		return (object)leftTarget == (object)rightTarget;
+		return leftTarget == rightTarget;
 	}
 }
