@@ -23,12 +23,12 @@ internal abstract class AnswerableRequest<T> : Command, Svelto.ServiceLayer.IAns
 
 	protected override void HandleResponse(OperationResponse response)
 	{
-		T obj = default(T);
+		T result = default(T);
 		// A parse failure is reported and returns early, so the request is never marked done and
 		// the success callback never runs.
 		try
 		{
-			obj = this.ProcessResponse(response);
+			result = this.ProcessResponse(response);
 			this.OnOpItemSent();
 		}
 		catch (Exception e)
@@ -38,7 +38,7 @@ internal abstract class AnswerableRequest<T> : Command, Svelto.ServiceLayer.IAns
 		}
 		if (this.GetAnswer() != null && null != this.GetAnswer().succeed)
 		{
-			this.GetAnswer().succeed(obj);
+			this.GetAnswer().succeed(result);
 		}
 	}
 }
