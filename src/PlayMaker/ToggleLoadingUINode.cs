@@ -20,7 +20,7 @@ namespace PlayMaker {
             ToggleLoadingUICommandInputParameters parameters = new ToggleLoadingUICommandInputParameters(setLoadingUIstatus.Value);
             // The node stays active until the controller calls back; only then does Finish let the
             // flow continue.
-            GetToggleLoadingUICommandController().ControllerToggleLoadingUIExecute(new Action(OnCommandExecutionFinished), parameters);
+            GetToggleLoadingUICommandController().ControllerToggleLoadingUIExecute(OnCommandExecutionFinished, parameters);
         }
 
         public void OnCommandExecutionFinished() {
