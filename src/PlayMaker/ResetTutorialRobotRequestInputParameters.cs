@@ -5,8 +5,8 @@ namespace PlayMaker {
     public class ResetTutorialRobotRequestInputParameters : IPlaymakerRequestInputParameters {
         public int stage;
 
-        public ResetTutorialRobotRequestInputParameters(int a) {
-            this.stage = a;
+        public ResetTutorialRobotRequestInputParameters(int stage) {
+            this.stage = stage;
         }
 
         /// <summary>

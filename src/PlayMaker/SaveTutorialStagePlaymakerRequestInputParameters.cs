@@ -5,8 +5,8 @@ namespace PlayMaker {
     public class SaveTutorialStagePlaymakerRequestInputParameters : IPlaymakerRequestInputParameters {
         public int stage;
 
-        public SaveTutorialStagePlaymakerRequestInputParameters(int a) {
-            this.stage = a;
+        public SaveTutorialStagePlaymakerRequestInputParameters(int stage) {
+            this.stage = stage;
         }
 
         /// <summary>
