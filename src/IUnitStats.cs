@@ -30,22 +30,22 @@ interface IUnitStats : Svelto.ES.Legacy.IComponent
     /// </summary>
     System.Collections.Generic.Dictionary<UnityEngine.GameObject, float> DamageByTarget();
     /// <summary>
-    /// Sets the damage value stored for target v; v is the key into DamageByTarget.
+    /// Sets the damage value stored for the target, the key into DamageByTarget.
     /// </summary>
-    void SetDamage(UnityEngine.GameObject v, float value);
+    void SetDamage(UnityEngine.GameObject target, float value);
     System.Collections.Generic.Dictionary<UnityEngine.GameObject, int> HitsByTarget();
     /// <summary>
-    /// Sets the hit count stored for target v; v is the key into HitsByTarget.
+    /// Sets the hit count stored for the target, the key into HitsByTarget.
     /// </summary>
-    void SetHits(UnityEngine.GameObject v, int value);
+    void SetHits(UnityEngine.GameObject target, int value);
     System.Collections.Generic.Dictionary<UnityEngine.GameObject, float> ThreatByTarget();
     /// <summary>
-    /// Sets the threat value stored for target v; v is the key into ThreatByTarget.
+    /// Sets the threat value stored for the target, the key into ThreatByTarget.
     /// </summary>
-    void SetThreat(UnityEngine.GameObject v, float value);
+    void SetThreat(UnityEngine.GameObject target, float value);
     System.Collections.Generic.Dictionary<UnityEngine.GameObject, float> RangeByTarget();
     /// <summary>
-    /// Sets the range value stored for target v; v is the key into RangeByTarget.
+    /// Sets the range value stored for the target, the key into RangeByTarget.
     /// </summary>
-    void SetRange(UnityEngine.GameObject v, float value);
+    void SetRange(UnityEngine.GameObject target, float value);
 }
