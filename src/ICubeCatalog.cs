@@ -3,12 +3,12 @@
 /// </summary>
 interface ICubeCatalog
 {
-    bhc GetData(CubeTypeID dbAnyBlueprints);
+    bhc GetData(CubeTypeID cubeType);
     /// <summary>
     /// Price is returned as a long.
     /// </summary>
-    long GetPrice(CubeTypeID dbAnyBlueprints);
-    Loot.CubeRarity GetRarity(CubeTypeID dbAnyBlueprints);
+    long GetPrice(CubeTypeID cubeType);
+    Loot.CubeRarity GetRarity(CubeTypeID cubeType);
     void Load();
     bool IsLoaded();
 }

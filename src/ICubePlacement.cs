@@ -7,12 +7,12 @@ interface ICubePlacement
     /// <summary>
     /// debugOn is passed straight through with the placement request.
     /// </summary>
-    void PlaceCube(UnityEngine.Vector3 position, UnityEngine.Quaternion quaternion, CubeTypeID caskSwitchingDesiredCubeType, bool debugOn);
-    bool CanPlace(UnityEngine.Vector3 position, UnityEngine.Quaternion quaternion, CubeTypeID caskSwitchingDesiredCubeType);
+    void PlaceCube(UnityEngine.Vector3 position, UnityEngine.Quaternion rotation, CubeTypeID cubeType, bool debugOn);
+    bool CanPlace(UnityEngine.Vector3 position, UnityEngine.Quaternion rotation, CubeTypeID cubeType);
     /// <summary>
     /// Gives the reason a placement is invalid as an InvalidPlacementType.
     /// </summary>
-    InvalidPlacementType GetPlacementError(UnityEngine.Vector3 position, UnityEngine.Quaternion quaternion, CubeTypeID caskSwitchingDesiredCubeType);
+    InvalidPlacementType GetPlacementError(UnityEngine.Vector3 position, UnityEngine.Quaternion rotation, CubeTypeID cubeType);
     bool IsPlacing();
     /// <summary>
     /// Cancels a placement that IsPlacing reports as in progress.

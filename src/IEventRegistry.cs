@@ -17,6 +17,6 @@ interface IEventRegistry
     /// <summary>
     /// Checks whether a cube type can be cast by the given ICubeCaster.
     /// </summary>
-    bool CanCast(CubeTypeID caskSwitchingDesiredCubeType, ICubeCaster step);
+    bool CanCast(CubeTypeID cubeType, ICubeCaster caster);
     bool IsGhostValid(Mothership.GhostCube ghostCube);
 }
