@@ -1,11 +1,9 @@
-#region
 using Simulation;
 using Simulation.Hardware.Weapons;
 using Simulation.SinglePlayer;
 using IComponent = Svelto.ES.Legacy.IComponent;
 using Svelto.ECS.Legacy;
 using UnityEngine;
-#endregion
 
 /// <summary>
 /// State changes are reported through the dispatcher returned by GetStateDispatcher. There is no
