@@ -1,7 +1,6 @@
 using HutongGames.PlayMaker;
 using PlayMaker;
 using UnityEngine;
-using System;
 
 namespace PlayMaker {
     /// <summary>
